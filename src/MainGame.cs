@@ -81,7 +81,7 @@ public class MainGame : MonoBehaviour
             iamsosorry();
         }
 
-        if (myState == States.choseYourLife)
+        else if (myState == States.choseYourLife)
         {
             choseYourLife();
         }
@@ -140,7 +140,7 @@ public class MainGame : MonoBehaviour
     }
     /// <summary>
     /// The KeyCodes are the physical keys under the Cyrillic letters in the prompt: Р is H, А is F,
-    /// Я is Z and Н is Y.
+    /// Я is Z, Н is Y and К is R.
     /// </summary>
     void choseYourLife()
     {
@@ -165,7 +165,7 @@ public class MainGame : MonoBehaviour
             myState = States.germanyPeople;
         }
 
-        if (Input.GetKeyDown(KeyCode.K))
+        if (Input.GetKeyDown(KeyCode.R))
         {
             myState = States.abdulkadir;
         }
